@@ -17,6 +17,7 @@ namespace FleetPC_5_B_V1._0
             {
                 components.Dispose();
             }
+            Closedriver();//The port driver stays open from Driver_Check_x86 for the buttons until the window goes
             base.Dispose(disposing);
         }
 

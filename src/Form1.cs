@@ -96,7 +96,6 @@ namespace FleetPC_5_B_V1._0
             if (test == 0) //If drive open fail run opendriver
             {
                 Opendriver(check_32);
-                Closedriver();
             }
         }
         /// <summary>

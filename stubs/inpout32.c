@@ -7,7 +7,8 @@
  * base+5 is the data byte, and writing 0x48 to base+2 runs one byte-data transaction. The devices'
  * registers live in the text file named by INPOUT32_REGISTERS, one register a line in hex:
  * controller base, device address (read bit clear), register, value, e.g. "0B20 94 01 01".
- * Each transaction reads the file as it stands (a register not there reads 0); a write writes it back. */
+ * Each transaction reads the file as it stands (a register not there reads 0); a write writes it back.
+ * The driver starts closed: until Opendriver, and after Closedriver, Out32 does nothing and Inp32 reads 0. */
 #include <stdio.h>
 #include <stdlib.h>
 
@@ -15,12 +16,12 @@
 
 static unsigned char ports[0x10000];
 static const unsigned short controllers[] = { 0x0B20, 0xF040 };
+static unsigned int driver_open = 0;
 
-/* The stand-in is always open, so Driver_Check_x86 never needs Opendriver. */
-unsigned int IsInpOutDriverOpen(void) { return 1; }
+unsigned int IsInpOutDriverOpen(void) { return driver_open; }
 int IsXP64Bit(void) { return 0; }
-int Opendriver(int bX64) { return 1; }
-void Closedriver(void) { }
+int Opendriver(int bX64) { driver_open = 1; return 1; }
+void Closedriver(void) { driver_open = 0; }
 
 static void Transaction(unsigned int base)
 {
@@ -61,6 +62,8 @@ static void Transaction(unsigned int base)
 void Out32(unsigned short PortAddress, unsigned int Data)
 {
     unsigned int i;
+    if (!driver_open)
+        return;
     ports[PortAddress] = (unsigned char)Data;
     for (i = 0; i < sizeof controllers / sizeof controllers[0]; i++)
         if (PortAddress == controllers[i] + 2 && Data == 0x48)
@@ -69,5 +72,5 @@ void Out32(unsigned short PortAddress, unsigned int Data)
 
 unsigned int Inp32(unsigned short PortAddress)
 {
-    return ports[PortAddress];
+    return driver_open ? ports[PortAddress] : 0;
 }

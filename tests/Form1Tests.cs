@@ -9,7 +9,8 @@ using Xunit;
 
 public class Form1Tests : IDisposable
 {
-    // The inpout32 stand-in keeps the devices' registers in this file.
+    // The inpout32 stand-in keeps the devices' registers in this file. Its driver starts closed, so each
+    // job's test also needs Form1 to open the driver and keep it open for the buttons.
     static readonly string Registers = Path.Combine(Path.GetTempPath(), "fleetpc-test-registers.txt");
     readonly Form1 form = new Form1();
 
