@@ -149,14 +149,14 @@ namespace FleetPC_5_B_V1._0
             // Five separate reads, about half a second in all. Each part is shown in unpadded hex,
             // so 10 shows as A and 16 as 10; e.g. Major 1, Minor 2, the rest 0 gives V1.2.0.0.0.
             // Register 5 is read first but shown last.
-            UInt32 MajorData = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x5);
+            UInt32 CU_Num = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x5);
             Patch = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x4);
             Release = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x3);
             Minor = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x2);
             Major = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x1);
             //Display on text box V MAJOR(big num).MINOR.RELEASE.PATCH.CU num
             Firmware_Check_TextBox.Text = "V" + string.Format("{0:X}", Major) + "." + string.Format("{0:X}", Minor) + "."
-                + string.Format("{0:X}", Release) + "." + string.Format("{0:X}", Patch) + "." + string.Format("{0:X}", MajorData);
+                + string.Format("{0:X}", Release) + "." + string.Format("{0:X}", Patch) + "." + string.Format("{0:X}", CU_Num);
         }
         private void POE1_OFF_Button_Click(object sender, EventArgs e)
         {
