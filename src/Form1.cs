@@ -261,19 +261,19 @@ namespace FleetPC_5_B_V1._0
 
         private void DOHigh_Button_Click(object sender, EventArgs e)
         {
-            // The DIO tests pass base 0xF040 and address 0x94 directly, not SMBus_Base. Outputs
-            // are written to register 0x31 and checked through register 0x30.
-            UInt32 DO_value = SMB_Read(0xF040, 0x94, 0x31);
+            // The DIO tests pass base 0xF040 directly, not SMBus_Base. Outputs are written to
+            // register 0x31 and checked through register 0x30.
+            UInt32 DO_value = SMB_Read(0xF040, SMBus_SlaveAddress, 0x31);
             // Sets bits 0-3 for DO1 to DO4, the same as OR with 0x0F; the upper bits are kept.
             DO_value = DO_value | 0x01;
             DO_value = DO_value | 0x02;
             DO_value = DO_value | 0x04;
             DO_value = DO_value | 0x08;
-            SMB_Write(0xF040, 0x94, 0x31, (UInt16)DO_value);
+            SMB_Write(0xF040, SMBus_SlaveAddress, 0x31, (UInt16)DO_value);
             System.Threading.Thread.Sleep(1000);
             // Read after 1 s. PASS only if the whole register reads 0xFF, so all eight bits must
             // be high, not just the four outputs.
-            UInt32  Check_Value = SMB_Read(0xF040, 0x94, 0x30);
+            UInt32  Check_Value = SMB_Read(0xF040, SMBus_SlaveAddress, 0x30);
             if (Check_Value == 0xFF)
             {
                 MessageBox.Show("PASS");
@@ -286,16 +286,16 @@ namespace FleetPC_5_B_V1._0
 
         private void DOLow_Button_Click(object sender, EventArgs e)
         {
-            UInt32 DO_value = SMB_Read(0xF040, 0x94, 0x31);
+            UInt32 DO_value = SMB_Read(0xF040, SMBus_SlaveAddress, 0x31);
             // The four masks together equal AND 0xF0: DO1-DO4 cleared, upper four bits kept.
             DO_value = DO_value & 0xfe;
             DO_value = DO_value & 0xfd;
             DO_value = DO_value & 0xfb;
             DO_value = DO_value & 0xf7;
-            SMB_Write(0xF040, 0x94, 0x31, (UInt16)DO_value);
+            SMB_Write(0xF040, SMBus_SlaveAddress, 0x31, (UInt16)DO_value);
             System.Threading.Thread.Sleep(1000);
             // PASS only if all eight bits read low.
-            UInt32 Check_Value = SMB_Read(0xF040, 0x94, 0x30);
+            UInt32 Check_Value = SMB_Read(0xF040, SMBus_SlaveAddress, 0x30);
             if (Check_Value == 0x00)
             {
                 MessageBox.Show("PASS");
