@@ -79,10 +79,9 @@ namespace FleetPC_5_B_V1._0
 
         private void Driver_Check_x64() //Check Dlls
         {
-            UInt32 test = 0;
-            test = IsInpOutDriverOpen_x64(); //Check dirver
+            UInt32 Driver_Open = IsInpOutDriverOpen_x64(); //Check dirver
             check_64 = IsXP64Bit_x64(); //Get X64 OS platform
-            if (test == 0) //If drive open fail run opendriver
+            if (Driver_Open == 0) //If drive open fail run opendriver
             {
                 Opendriver(check_64);
                 Closedriver_x64();
@@ -90,10 +89,9 @@ namespace FleetPC_5_B_V1._0
         }
         private void Driver_Check_x86()
         {
-            UInt32 test = 0;
-            test = IsInpOutDriverOpen(); //Check dirver
+            UInt32 Driver_Open = IsInpOutDriverOpen(); //Check dirver
             check_32 = IsXP64Bit(); //Get X64 OS platform
-            if (test == 0) //If drive open fail run opendriver
+            if (Driver_Open == 0) //If drive open fail run opendriver
             {
                 Opendriver(check_32);
             }
