@@ -241,7 +241,7 @@ namespace FleetPC_5_B_V1._0
         private void Select_SIM2_Button_Click(object sender, EventArgs e)
         {
             UInt32 sim23G_value = SMB_Read(SMBus_Base, SMBus_SlaveAddress, 0x39);
-            sim23G_value = (sim23G_value) & 0xfe;
+            sim23G_value = sim23G_value & 0xfe;
             SMB_Write(SMBus_Base, SMBus_SlaveAddress, 0x39, (UInt16)sim23G_value);
         }
 
